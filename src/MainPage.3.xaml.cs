@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+using Plugin.Multilingual; 
+using System.Resources;
+using AppSurf.Resx;
+using FFImageLoading.Forms;
+
+namespace AppSurf
+{
+    public partial class MainPage : TabbedPage
+    {
+    }
+}

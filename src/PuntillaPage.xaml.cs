@@ -1,0 +1,18 @@
+/*
+ * Code-behind that adds nothing beyond the page its XAML declares.
+ */
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace AppSurf
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class PuntillaPage : ContentPage
+	{
+		public PuntillaPage()
+		{
+			// Creates the label and both cached images from compiled XAML.
+			InitializeComponent();
+		}
+	}
+}
