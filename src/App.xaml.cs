@@ -55,7 +55,7 @@ namespace AppSurf
             // User language change
             CrossMultilingual.Current.CultureChanged += (sender, e) => BindingContext = new LocalizedResx(GetType());
 
-            MainPage = new AppSurf.MainPage();
+            MainPage = new NavigationPage(new AppSurf.MainPage());
         }
 
         // Se ejecuta cuando la app comienza

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AppSurf
 {
-    [XamlFilePath("BubelPage.xaml")]
     public partial class BubelPage : ContentPage
     {
         public BubelPage()

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AppSurf
 {
-    [XamlFilePath("BufaderoPage.xaml")]
     public partial class BufaderoPage : ContentPage
     {
         public BufaderoPage()

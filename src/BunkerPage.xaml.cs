@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AppSurf
 {
-    [XamlFilePath("BunkerPage.xaml")]
     public partial class BunkerPage : ContentPage
     {
         public BunkerPage()

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AppSurf
 {
-    [XamlFilePath("BurroPage.xaml")]
     public partial class BurroPage : ContentPage
     {
         public BurroPage()

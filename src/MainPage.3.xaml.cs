@@ -1,7 +1,7 @@
 using Xamarin.Forms;
 using Plugin.Multilingual; 
 using System.Resources;
-using AppSurf.Resx;
+using AppSurf.Resources;
 using FFImageLoading.Forms;
 
 namespace AppSurf

@@ -399,7 +399,7 @@ namespace AppSurf
         #region El Cotillo
         /// <summary>
         /// The El Cotillo region holds the northern photo handlers. The matching map handlers sit
-        /// in the region named Norte further down.
+        /// in MainPage.2.xaml.cs.
         /// </summary>
         private void BtnFotosBurro_Clicked(object sender, EventArgs e)
         {
@@ -412,8 +412,8 @@ namespace AppSurf
         }
 
         /// <summary>
-        /// The Montaña Roja button pushes km17Page. The map handler for the same spot calls
-        /// km17Location, so both targets share that name instead of the button's.
+        /// The Montaña Roja button pushes km17Page. The map handler for the same spot, in
+        /// MainPage.2.xaml.cs, calls MontañRojaLocation.
         /// </summary>
         private void BtnFotosMontañRoja_Clicked(object sender, EventArgs e)
         {
@@ -564,7 +564,7 @@ namespace AppSurf
 
 
         /// <summary>
-        /// La Turbia has no photos, yet MapaLaTurbia_Clicked below pushes a map, so only the photo
+        /// La Turbia has no photos, yet MapaLaTurbia_Clicked in MainPage.2.xaml.cs pushes a map, so only the photo
         /// button falls back to the notice.
         /// </summary>
         private void BtnFotosLaTurbia_Clicked(object sender, EventArgs e)
@@ -677,8 +677,8 @@ namespace AppSurf
 
 
         /// <summary>
-        /// The Cueva Tigre button calls LobosTigreLocation, while MapaTigre_Clicked further down
-        /// calls TigreLocation. These are two different methods on MapaPage.
+        /// The Cueva Tigre button calls LobosTigreLocation, while MapaTigre_Clicked in
+        /// MainPage.2.xaml.cs calls ElTigreLocation. These are two different methods on MapaPage.
         /// </summary>
         private void MapaCuevaTigre_Clicked(object sender, EventArgs e)
         {
@@ -987,182 +987,6 @@ namespace AppSurf
 
 
 
-
-        #endregion
-        #region "Norte"
-        /// <summary>
-        /// The Norte map region matches the El Cotillo photo region above, spot for spot.
-        /// </summary>
-        private void MapaBurro_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.BurroLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaMoro_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.MoroLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        /// <summary>
-        /// As in the photo handler, the Montaña Roja spot maps to km17Location rather than to a
-        /// name based on the button.
-        /// </summary>
-        private void MapaMontañRoja_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.km17Location();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaBanderas_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.BanderasLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaPuertoLajas_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.PuertoLajasLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaLaMoto_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.LaMotoLocation();
-            Navigation.PushAsync(mapa);
-        }
-        private void MapaUnelco_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.UnelcoLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-
-        private void MapaMuellePR_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.MuellePRLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        /// <summary>
-        /// This map opens normally, while the photo button for La Disa shows only the no-pictures
-        /// alert.
-        /// </summary>
-        private void MapaDisa_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.DisaLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        /// <summary>
-        /// The handler keeps the button's spelling, PlayaBlanva, but calls PlayaBlancaLocation. The
-        /// photo handler pushes PlayaBlancaPage.
-        /// </summary>
-        private void MapaPlayaBlanva_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.PlayaBlancaLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        #endregion
-        #region "El fuerte"
-        /// <summary>
-        /// The El fuerte map region covers the same spots as the Fuerte photo region, through Cruz
-        /// Roja and La Turbia.
-        /// </summary>
-        private void MapaCaletaDeFuste_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.CaletaDeFusteLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaGranTarajal_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.GranTarajalLocation();
-            Navigation.PushAsync(mapa);
-        }
-       
-        private void MapaCruzRoja_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.CruzRojaLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaTomatera_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.TomateraLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaSecreto_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.SecretoLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaSalinas_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.SalinasLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        /// <summary>
-        /// TigreLocation is distinct from the LobosTigreLocation used by the Cueva Tigre map, so
-        /// these two buttons open different spots.
-        /// </summary>
-        private void MapaTigre_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.TigreLocation();
-            Navigation.PushAsync(mapa);
-        }
-        private void MapaChiquillage_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.ChiquillageLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        private void MapaBarbas_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.BarbasLocation();
-            Navigation.PushAsync(mapa);
-        }
-        private void MapaIndomable_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.IndomableLocation();
-            Navigation.PushAsync(mapa);
-        }
-
-        /// <summary>
-        /// La Turbia has a map but no gallery. This handler works, while its photo button only
-        /// shows the alert.
-        /// </summary>
-        private void MapaLaTurbia_Clicked(object sender, EventArgs e)
-        {
-            MapaPage mapa = new MapaPage();
-            mapa.LaTurbiaLocation();
-            Navigation.PushAsync(mapa);
-        }
 
         #endregion
         #endregion

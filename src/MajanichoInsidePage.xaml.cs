@@ -4,7 +4,7 @@
  */
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using AppSurf.Resx;
+using AppSurf.Resources;
 using FFImageLoading.Forms;
 using Plugin.Multilingual;
 

@@ -921,51 +921,51 @@ namespace AppSurf.Resources {
         /// <summary>
         ///   Looks up a localized string similar to Surf-Surf-Surf-Surf-Surf-Surf.
         /// </summary>
-        internal static string BeverleyHills_subtitulo {
+        internal static string GarvetroHills_subtitulo {
             get {
-                return ResourceManager.GetString("BeverleyHills_subtitulo", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_subtitulo", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Descripcion {
+        internal static string GarvetroHills_Descripcion {
             get {
-                return ResourceManager.GetString("BeverleyHills_Descripcion", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Descripcion", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Descripcion2 {
+        internal static string GarvetroHills_Descripcion2 {
             get {
-                return ResourceManager.GetString("BeverleyHills_Descripcion2", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Descripcion2", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Calle {
+        internal static string GarvetroHills_Calle {
             get {
-                return ResourceManager.GetString("BeverleyHills_Calle", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Calle", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Telefono {
+        internal static string GarvetroHills_Telefono {
             get {
-                return ResourceManager.GetString("BeverleyHills_Telefono", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Telefono", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Mail {
+        internal static string GarvetroHills_Mail {
             get {
-                return ResourceManager.GetString("BeverleyHills_Mail", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Mail", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Pagina {
+        internal static string GarvetroHills_Pagina {
             get {
-                return ResourceManager.GetString("BeverleyHills_Pagina", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Pagina", resourceCulture);
             }
         }
         
-        internal static string BeverleyHills_Contacto {
+        internal static string GarvetroHills_Contacto {
             get {
-                return ResourceManager.GetString("BeverleyHills_Contacto", resourceCulture);
+                return ResourceManager.GetString("GarvetroHills_Contacto", resourceCulture);
             }
         }
     }

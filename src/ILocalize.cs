@@ -1,0 +1,9 @@
+/*
+ * The platform's localisation service, which App fetches through DependencyService.
+ */
+namespace AppSurf
+{
+    public interface ILocalize
+    {
+    }
+}
