@@ -40,6 +40,15 @@ namespace AppSurf.Tests
             app.MainPage.Navigation.PopAsync();
         }
 
+        private void ResumeAfterChoosingSpanish(int languageChanged)
+        {
+            StartOnMainPage("en");
+            Settings.colectedLanguage = "es";
+            App.LanguageChanged = languageChanged;
+            app.SendSleep();
+            app.SendResume();
+        }
+
         private void Tap(string name) => Assert.That(Program.Tap(Top, name), Is.True, name);
 
         private IEnumerable<string> Texts() => Program.Elements(Top).OfType<Label>().Select(label => label.Text);
@@ -120,12 +129,7 @@ namespace AppSurf.Tests
         [Test]
         public void ResumeAfterLanguageChangeShowsChosenLanguageOnNextPage()
         {
-            StartOnMainPage("en");
-            Settings.colectedLanguage = "es";
-            App.LanguageChanged = 1;
-
-            app.SendSleep();
-            app.SendResume();
+            ResumeAfterChoosingSpanish(languageChanged: 1);
 
             Assert.That(App.LanguageChanged, Is.EqualTo(0));
             Assert.That(((LocalizedResx)app.BindingContext)["ButtonShops"], Is.EqualTo("Servicios"));
@@ -136,11 +140,7 @@ namespace AppSurf.Tests
         [Test]
         public void ResumeWithoutLanguageChangeKeepsCulture()
         {
-            StartOnMainPage("en");
-            Settings.colectedLanguage = "es";
-            App.LanguageChanged = 2;
-
-            app.SendResume();
+            ResumeAfterChoosingSpanish(languageChanged: 2);
 
             Assert.That(CultureInfo.CurrentUICulture.Name, Is.EqualTo("en"));
             Tap("btnShops");
