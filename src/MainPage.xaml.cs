@@ -64,7 +64,6 @@ namespace AppSurf
                 btnFotosMajanichoInsides.Clicked += BtnFotosMajanichoInsides_Clicked;
                 btnFotosBubel.Clicked += BtnFotosBubel_Clicked;
                 btnFotosHierro.Clicked += BtnFotosHierro_Clicked;
-                btnFotosMajanichoInsides.Clicked += BtnFotosMajanichoInsides_Clicked;
                 btnFotosAlemanes.Clicked += BtnFotosAlemanes_Clicked;
                 btnFotosAguila.Clicked += BtnFotosAguila_Clicked;
                 btnFotosPuntaBlanca.Clicked += BtnFotosPuntaBlanca_Clicked;

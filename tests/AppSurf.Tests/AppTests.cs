@@ -73,7 +73,7 @@ namespace AppSurf.Tests
         {
             StartOnMainPage("en");
 
-            Tap("btnFotosCuevaTigre");
+            Tap("btnFotosMajanichoInsides");
             Assert.That(alerts, Is.EqualTo(new[] { "Sorry / No  pictures available / Close" }));
             Assert.That(Top, Is.TypeOf<MainPage>());
 
