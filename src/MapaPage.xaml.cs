@@ -500,8 +500,9 @@ namespace AppSurf
             };
 
             // Each Add appends one pin to the map's Pins collection, and the map draws a marker
-            // for every entry. The list below adds every pin created above exactly once, 60 in
-            // all.
+            // for every entry. The pins of an earlier appearance are cleared first, and the list
+            // below adds every pin created above exactly once, 60 in all.
+            MyMap.Pins.Clear();
             MyMap.Pins.Add(pin);
             MyMap.Pins.Add(pin4);
             MyMap.Pins.Add(pin5);
@@ -569,8 +570,11 @@ namespace AppSurf
             MyMap.Pins.Add(pin71);
 
             // The handlers are attached inside OnAppearing, so the buttons do nothing until the
-            // page has appeared. The handler methods are public and can also be called directly.
+            // page has appeared; each is detached first, so it stays attached once. The handler
+            // methods are public and can also be called directly.
+            BtnStreet.Clicked -= BtnStreet_Clicked;
             BtnStreet.Clicked += BtnStreet_Clicked;
+            BtnSatellite.Clicked -= BtnSatellite_Clicked;
             BtnSatellite.Clicked += BtnSatellite_Clicked;
         }
 

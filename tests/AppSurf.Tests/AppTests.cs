@@ -94,6 +94,10 @@ namespace AppSurf.Tests
             Assert.That(map.VisibleRegion.Center, Is.EqualTo(new Position(28.07341, -14.503425)));
             Assert.That(map.VisibleRegion.Radius.Kilometers, Is.EqualTo(1));
             Assert.That(map.Pins, Has.Count.EqualTo(60));
+
+            ((IPageController)Top).SendDisappearing();
+            ((IPageController)Top).SendAppearing();
+            Assert.That(map.Pins, Has.Count.EqualTo(60));
         }
 
         [Test]
