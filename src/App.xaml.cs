@@ -53,10 +53,12 @@ namespace AppSurf
             _localized = true;
 
             // User language change
-            CrossMultilingual.Current.CultureChanged += (sender, e) => BindingContext = new LocalizedResx(GetType());
+            CrossMultilingual.Current.CultureChanged += CultureChanged;
 
             MainPage = new NavigationPage(new AppSurf.MainPage());
         }
+
+        private void CultureChanged(object sender, System.EventArgs e) => BindingContext = new LocalizedResx(GetType());
 
         // Se ejecuta cuando la app comienza
         protected override void OnStart()
@@ -80,7 +82,8 @@ namespace AppSurf
                 LanguageChanged = 0;
 
                 // User language change
-                CrossMultilingual.Current.CultureChanged += (sender, e) => BindingContext = new LocalizedResx(GetType());
+                CrossMultilingual.Current.CultureChanged -= CultureChanged;
+                CrossMultilingual.Current.CultureChanged += CultureChanged;
 
 
             }
