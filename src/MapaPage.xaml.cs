@@ -898,7 +898,7 @@ namespace AppSurf
         }
         public void HierroLocation()
         {
-            var position = new Position(28.739447,-13.950507);
+            var position = new Position(28.738447,-13.950507);
             MyMap.MoveToRegion(MapSpan.FromCenterAndRadius(position, Distance.FromKilometers(1)));
         }
         /// <summary>
@@ -935,7 +935,7 @@ namespace AppSurf
 
         public void BarbasDelReyLocation()
         {
-            var position = new Position(28.091176, -14.493681);
+            var position = new Position(28.090987, -14.500708);
             MyMap.MoveToRegion(MapSpan.FromCenterAndRadius(position, Distance.FromKilometers(1)));
         }
         public void IndomableLocation()
