@@ -398,7 +398,7 @@ namespace AppSurf
         #region El Cotillo
         /// <summary>
         /// The El Cotillo region holds the northern photo handlers. The matching map handlers sit
-        /// in MainPage.2.xaml.cs.
+        /// in MainPage.MapHandlers.cs.
         /// </summary>
         private void BtnFotosBurro_Clicked(object sender, EventArgs e)
         {
@@ -412,7 +412,7 @@ namespace AppSurf
 
         /// <summary>
         /// The Montaña Roja button pushes km17Page. The map handler for the same spot, in
-        /// MainPage.2.xaml.cs, calls MontañRojaLocation.
+        /// MainPage.MapHandlers.cs, calls MontañRojaLocation.
         /// </summary>
         private void BtnFotosMontañRoja_Clicked(object sender, EventArgs e)
         {
@@ -563,7 +563,7 @@ namespace AppSurf
 
 
         /// <summary>
-        /// La Turbia has no photos, yet MapaLaTurbia_Clicked in MainPage.2.xaml.cs pushes a map, so only the photo
+        /// La Turbia has no photos, yet MapaLaTurbia_Clicked in MainPage.MapHandlers.cs pushes a map, so only the photo
         /// button falls back to the notice.
         /// </summary>
         private void BtnFotosLaTurbia_Clicked(object sender, EventArgs e)
@@ -677,7 +677,7 @@ namespace AppSurf
 
         /// <summary>
         /// The Cueva Tigre button calls LobosTigreLocation, while MapaTigre_Clicked in
-        /// MainPage.2.xaml.cs calls ElTigreLocation. These are two different methods on MapaPage.
+        /// MainPage.MapHandlers.cs calls ElTigreLocation. These are two different methods on MapaPage.
         /// </summary>
         private void MapaCuevaTigre_Clicked(object sender, EventArgs e)
         {
