@@ -10,7 +10,6 @@ using Plugin.Multilingual;
 using System.Globalization;
 using System.Threading;
 
-using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 
