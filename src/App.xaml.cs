@@ -80,10 +80,6 @@ namespace AppSurf
                 CrossMultilingual.Current.CurrentCultureInfo = new System.Globalization.CultureInfo(Settings.colectedLanguage);
                 LanguageChanged = 0;
 
-                // User language change
-                CrossMultilingual.Current.CultureChanged -= CultureChanged;
-                CrossMultilingual.Current.CultureChanged += CultureChanged;
-
 
             }
         }
